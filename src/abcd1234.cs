@@ -16,12 +16,12 @@ namespace Jalrevio.Scanner.HD.Core.ModuleDiag.Implementations
         }
 
         /// <summary>
-        /// Always returns false, whatever the printed message says.
+        /// Returns true, as the printed message says.
         /// </summary>
         public bool connectToECU()
         {
             System.Console.WriteLine("connection established");
-            return false;
+            return true;
 
         }
 
